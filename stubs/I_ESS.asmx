@@ -1,0 +1,1 @@
+<%@ WebService Class="elvaVio.StandIns.ExperimentStorage, StandIns" %>
