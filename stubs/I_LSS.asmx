@@ -1,0 +1,1 @@
+<%@ WebService Class="elvaVio.StandIns.LabScheduling, StandIns" %>
