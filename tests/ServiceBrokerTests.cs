@@ -99,14 +99,25 @@ namespace elvaVio.Tests {
         public void AsynchronousFormsGiveTheTypedResult() {
             broker.OpenExperiment(701, 600);
             broker.SaveAnnotation(701, "async");
-            var done = new ManualResetEvent(false);
-            RetrieveAnnotationCompletedEventArgs completed = null;
-            broker.RetrieveAnnotationCompleted += (sender, e) => { completed = e; done.Set(); };
+            var done = new CountdownEvent(3);
+            RetrieveAnnotationCompletedEventArgs annotation = null;
+            OpenExperimentCompletedEventArgs opened = null;
+            AddUSSInfoCompletedEventArgs added = null;
+            broker.RetrieveAnnotationCompleted += (sender, e) => { annotation = e; done.Signal(); };
             broker.RetrieveAnnotationAsync(701);
-            Assert.True(done.WaitOne(30000));
-            Assert.Equal("async", completed.Result);
+            var storage = services.Proxy<ExperimentStorageProxy>("I_ESS.asmx");
+            storage.OpenExperimentCompleted += (sender, e) => { opened = e; done.Signal(); };
+            storage.OpenExperimentAsync(702, 600);
+            var scheduling = services.Proxy<LabSchedulingProxy>("I_LSS.asmx");
+            scheduling.AddUSSInfoCompleted += (sender, e) => { added = e; done.Signal(); };
+            scheduling.AddUSSInfoAsync("uss-async", "USS", "http://localhost/uss", null);
+            Assert.True(done.Wait(30000));
+            Assert.Equal("async", annotation.Result);
+            Assert.Equal(702, opened.Result.experimentId);
+            Assert.True(added.Result);
             IAsyncResult pending = broker.BeginRequestExperimentAccess(701, null, null);
             Assert.Equal(ServiceBroker.BrokerGuid, broker.EndRequestExperimentAccess(pending).issuerGuid);
+            Assert.Equal(StatusCodes.Open, storage.EndGetExperimentStatus(storage.BeginGetExperimentStatus(702, null, null)).status);
         }
     }
 }
