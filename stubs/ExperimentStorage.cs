@@ -184,7 +184,7 @@ namespace elvaVio.StandIns {
             byte[] bytes = null;
             if (importProtocols.Contains(new Uri(blobUrl).Scheme)) {
                 try {
-                    bytes = new WebClient().DownloadData(blobUrl);
+                    using (var client = new WebClient()) bytes = client.DownloadData(blobUrl);
                 } catch (WebException) {
                 }
             }
