@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Threading;
 using System.Web.Services.Protocols;
@@ -87,10 +86,7 @@ namespace elvaVio.Tests {
             Assert.True(storage.RequestBlobStorage(md5, FileWith(bytes)));
             Assert.Throws<SoapException>(() => storage.CreateBlob(1301, "crc", bytes.Length, "00", "CRC32"));
 
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            string url = "http://localhost:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/blob/";
-            probe.Stop();
+            string url = "http://localhost:" + StandInServices.FreePort() + "/blob/";
             using (var server = new HttpListener()) {
                 server.Prefixes.Add(url);
                 server.Start();

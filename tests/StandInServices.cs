@@ -16,10 +16,7 @@ namespace elvaVio.Tests {
         readonly string baseUrl;
 
         public StandInServices() {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = FreePort();
             string root = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(root, "stubs/bin/StandIns.exe"))) root = Path.GetDirectoryName(root.TrimEnd('/'));
             host = Process.Start(new ProcessStartInfo("mono", "stubs/bin/StandIns.exe " + port) {
@@ -29,6 +26,14 @@ namespace elvaVio.Tests {
             host.BeginOutputReadLine();
             Assert.True(started.WaitOne(60000), "the stand-in host did not start");
             baseUrl = "http://localhost:" + port + "/ilabswsdl/";
+        }
+
+        public static int FreePort() {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
         }
 
         public T Proxy<T>(string service) where T : SoapHttpClientProtocol, new() {
