@@ -100,7 +100,7 @@ namespace elvaVio.StandIns {
         [WebMethod, SoapHeader("operationAuthHeader"), SoapDocumentMethod(Binding = "IESS")]
         public int[] AddAttributes(long experimentId, int sequenceNum, RecordAttribute[] attributes) {
             lock (state) {
-                List<RecordAttribute> stored = Find(experimentId).Attributes[Sequence(experimentId, sequenceNum)];
+                List<RecordAttribute> stored = Attributes(experimentId, sequenceNum);
                 var ids = new List<int>();
                 foreach (RecordAttribute attribute in attributes ?? new RecordAttribute[0]) {
                     stored.Add(new RecordAttribute { id = ++lastAttributeId, name = attribute.name, value = attribute.value });
