@@ -19,7 +19,9 @@ namespace elvaVio.StandIns {
             Console.WriteLine("Stand-in services at http://localhost:" + port + "/ilabswsdl/");
             while (true) {
                 HttpListenerContext context = listener.GetContext();
-                ThreadPool.QueueUserWorkItem(_ => Answer(host, context));
+                ThreadPool.QueueUserWorkItem(_ => {
+                    try { Answer(host, context); } catch (IOException) { context.Response.Abort(); }
+                });
             }
         }
 
@@ -29,7 +31,7 @@ namespace elvaVio.StandIns {
             request.InputStream.CopyTo(body);
             int status;
             string contentType;
-            byte[] answer = host.Process(request.HttpMethod, request.Url.AbsolutePath.Substring("/ilabswsdl/".Length),
+            byte[] answer = host.Process(request.HttpMethod, request.Url.AbsolutePath.Substring("/ilabswsdl".Length).TrimStart('/'),
                 request.Url.Query.TrimStart('?'), request.ContentType, request.Headers["SOAPAction"], body.ToArray(),
                 out status, out contentType);
             context.Response.StatusCode = status;

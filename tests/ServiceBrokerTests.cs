@@ -1,5 +1,8 @@
 using System;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
 using System.Threading;
 using System.Web.Services.Protocols;
 using elvaVio.DataTypes;
@@ -97,6 +100,14 @@ namespace elvaVio.Tests {
 
         [Fact]
         public void AsynchronousFormsGiveTheTypedResult() {
+            // A caller that goes away before its request is read, or asks for the folder without its slash,
+            // leaves the host serving the calls below.
+            var url = new Uri(broker.Url);
+            using (var gone = new TcpClient(url.Host, url.Port) { LingerState = new LingerOption(true, 0) }) {
+                byte[] request = Encoding.ASCII.GetBytes("POST " + url.AbsolutePath + " HTTP/1.1\r\nHost: localhost\r\nContent-Length: 100\r\n\r\n<");
+                gone.GetStream().Write(request, 0, request.Length);
+            }
+            Assert.Throws<WebException>(() => new WebClient().DownloadString(url.GetLeftPart(UriPartial.Authority) + "/ilabswsdl"));
             broker.OpenExperiment(701, 600);
             broker.SaveAnnotation(701, "async");
             var done = new CountdownEvent(3);
