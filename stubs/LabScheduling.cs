@@ -30,6 +30,7 @@ namespace elvaVio.StandIns {
 
         [WebMethod, SoapHeader("operationAuthHeader"), SoapDocumentMethod(Binding = "ILSS")]
         public TimePeriod[] RetrieveAvailableTimePeriods(string serviceBrokerGuid, string groupName, string ussGuid, string clientGuid, string labServerGuid, DateTime startTime, DateTime endTime) {
+            startTime = startTime.ToUniversalTime(); endTime = endTime.ToUniversalTime();
             var free = new List<TimePeriod>();
             lock (state) {
                 if (!Allowed(serviceBrokerGuid, groupName, ussGuid, clientGuid, labServerGuid)) return free.ToArray();
@@ -53,6 +54,7 @@ namespace elvaVio.StandIns {
 
         [WebMethod, SoapHeader("operationAuthHeader"), SoapDocumentMethod(Binding = "ILSS")]
         public string ConfirmReservation(string serviceBrokerGuid, string groupName, string ussGuid, string clientGuid, string labServerGuid, DateTime startTime, DateTime endTime) {
+            startTime = startTime.ToUniversalTime(); endTime = endTime.ToUniversalTime();
             lock (state) {
                 if (!Allowed(serviceBrokerGuid, groupName, ussGuid, clientGuid, labServerGuid))
                     return "Refused: group " + groupName + " may not use client " + clientGuid + " on lab server " + labServerGuid;
@@ -66,6 +68,7 @@ namespace elvaVio.StandIns {
 
         [WebMethod, SoapHeader("operationAuthHeader"), SoapDocumentMethod(Binding = "ILSS")]
         public bool RemoveReservation(string serviceBrokerGuid, string groupName, string ussGuid, string clientGuid, string labServerGuid, DateTime startTime, DateTime endTime) {
+            startTime = startTime.ToUniversalTime(); endTime = endTime.ToUniversalTime();
             lock (state) return reservations.RemoveAll(r => r.ServiceBrokerGuid == serviceBrokerGuid && r.GroupName == groupName
                 && r.UssGuid == ussGuid && r.ClientGuid == clientGuid && r.LabServerGuid == labServerGuid
                 && r.StartTime == startTime && r.EndTime == endTime) > 0;
@@ -73,6 +76,7 @@ namespace elvaVio.StandIns {
 
         [WebMethod, SoapHeader("operationAuthHeader"), SoapDocumentMethod(Binding = "ILSS")]
         public TimePeriod[] RetrieveTimeSlots(string serviceBrokerGuid, string groupName, string clientGuid, string labServerGuid, DateTime startTime, DateTime endTime) {
+            startTime = startTime.ToUniversalTime(); endTime = endTime.ToUniversalTime();
             lock (state) return reservations.Where(r => r.ServiceBrokerGuid == serviceBrokerGuid && r.GroupName == groupName
                     && r.ClientGuid == clientGuid && r.LabServerGuid == labServerGuid && r.StartTime >= startTime && r.EndTime <= endTime)
                 .OrderBy(r => r.StartTime).Select(r => new TimePeriod { startTime = r.StartTime, endTime = r.EndTime }).ToArray();

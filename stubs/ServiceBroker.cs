@@ -146,8 +146,8 @@ namespace elvaVio.StandIns {
             FieldInfo field = typeof(ExperimentSummary).GetField(criterion.attribute);
             if (field == null)
                 throw new SoapException("Unknown attribute " + criterion.attribute, SoapException.ClientFaultCode);
-            int order = Comparer.Default.Compare(field.GetValue(summary),
-                Convert.ChangeType(criterion.value, field.FieldType, CultureInfo.InvariantCulture));
+            object value = Convert.ChangeType(criterion.value, field.FieldType, CultureInfo.InvariantCulture);
+            int order = Comparer.Default.Compare(field.GetValue(summary), value is DateTime ? ((DateTime)value).ToUniversalTime() : value);
             switch (criterion.predicate) {
                 case "=": return order == 0;
                 case "<": return order < 0;

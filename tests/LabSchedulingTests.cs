@@ -51,6 +51,7 @@ namespace elvaVio.Tests {
             Allow("reservations", "lab-b");
             Assert.Equal(LabScheduling.Confirmed, scheduling.ConfirmReservation("sb", "reservations", "uss", "client", "lab-b", Noon, Noon.AddHours(1)));
             Assert.NotEqual(LabScheduling.Confirmed, scheduling.ConfirmReservation("sb", "reservations", "uss", "client", "lab-b", Noon.AddMinutes(30), Noon.AddHours(2)));
+            Assert.NotEqual(LabScheduling.Confirmed, scheduling.ConfirmReservation("sb", "reservations", "uss", "client", "lab-b", Noon.ToLocalTime(), Noon.AddHours(1).ToLocalTime()));
             Assert.NotEqual(LabScheduling.Confirmed, scheduling.ConfirmReservation("sb", "not allowed", "uss", "client", "lab-b", Noon.AddHours(3), Noon.AddHours(4)));
             TimePeriod slot = Assert.Single(scheduling.RetrieveTimeSlots("sb", "reservations", "client", "lab-b", Noon.AddDays(-1), Noon.AddDays(1)));
             Assert.Equal(Noon, slot.startTime.ToUniversalTime());

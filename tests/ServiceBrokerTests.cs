@@ -84,7 +84,8 @@ namespace elvaVio.Tests {
             ExperimentSummary[] found = broker.RetrieveExperimentSummary(new[] {
                 new Criterion { attribute = "experimentId", predicate = ">", value = "500" },
                 new Criterion { attribute = "experimentId", predicate = "<", value = "600" },
-                new Criterion { attribute = "status", predicate = "=", value = StatusCodes.Open.ToString() } });
+                new Criterion { attribute = "status", predicate = "=", value = StatusCodes.Open.ToString() },
+                new Criterion { attribute = "creationTime", predicate = ">", value = DateTime.UtcNow.AddHours(-1).ToString("o") } });
             Assert.Equal(new long[] { 501, 502 }, found.Select(s => s.experimentId));
             Assert.Throws<SoapException>(() => broker.RetrieveExperimentSummary(new[] { new Criterion { attribute = "colour", predicate = "=", value = "1" } }));
             Assert.Throws<SoapException>(() => broker.RetrieveExperimentSummary(new[] { new Criterion { attribute = "status", predicate = "~", value = "1" } }));

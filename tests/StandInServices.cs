@@ -19,8 +19,10 @@ namespace elvaVio.Tests {
             int port = FreePort();
             string root = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(root, "stubs/bin/StandIns.exe"))) root = Path.GetDirectoryName(root.TrimEnd('/'));
+            // The host runs in a zone other than UTC, so that the times it compares must be taken as instants.
             host = Process.Start(new ProcessStartInfo("mono", "stubs/bin/StandIns.exe " + port) {
-                WorkingDirectory = root, UseShellExecute = false, RedirectStandardOutput = true });
+                WorkingDirectory = root, UseShellExecute = false, RedirectStandardOutput = true,
+                EnvironmentVariables = { ["TZ"] = "Asia/Tokyo" } });
             var started = new ManualResetEvent(false);
             host.OutputDataReceived += (sender, line) => { lock (output) output.AppendLine(line.Data); started.Set(); };
             host.BeginOutputReadLine();
