@@ -46,7 +46,10 @@ namespace elvaVio.StandIns {
 
         [WebMethod, SoapHeader("agentAuthHeader"), SoapDocumentMethod(Binding = "IESS")]
         public bool DeleteExperiment(long experimentId) {
-            lock (state) return experiments.Remove(experimentId);
+            lock (state) {
+                foreach (long blobId in blobs.Where(b => b.Value.Blob.experimentId == experimentId).Select(b => b.Key).ToList()) blobs.Remove(blobId);
+                return experiments.Remove(experimentId);
+            }
         }
 
         [WebMethod, SoapHeader("agentAuthHeader"), SoapDocumentMethod(Binding = "IESS")]

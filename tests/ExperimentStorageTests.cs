@@ -143,6 +143,9 @@ namespace elvaVio.Tests {
             Assert.True(storage.AddBlobToRecord(blob, 1501, record));
             Assert.Equal(record, storage.GetBlobAssociation(blob));
             Assert.Equal(new[] { blob }, storage.GetBlobsForRecord(1501, record).Select(b => b.blobId));
+            storage.DeleteExperiment(1501);
+            storage.OpenExperiment(1501, 60);
+            Assert.Empty(storage.GetBlobsForRecord(1501, storage.AddRecord(1501, "bob", "data", false, "y", null)));
         }
 
         [Fact]
